@@ -31,7 +31,7 @@ namespace PersonProject0428
             DateTime time = DateTime.Now;
             //為訂單設定ID
             Random r = new Random();
-            SetOrderID = r.Next(10, 100).ToString() + time.Minute.ToString() + time.Second.ToString()+time.Month.ToString()+time.Day.ToString();
+            SetOrderID = time.Month.ToString() + time.Day.ToString() + time.Minute.ToString() + time.Second.ToString() + r.Next(10, 100).ToString();
             Console.WriteLine("設定訂單編號為：" + SetOrderID);
             txtOrder_id.Text = SetOrderID;
             //顯示目前訂購人ID與名稱

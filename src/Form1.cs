@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Configuration;
 
 namespace PersonProject0428
 {
@@ -23,6 +24,9 @@ namespace PersonProject0428
             scsb.InitialCatalog = "PersonProject2";
             scsb.IntegratedSecurity = true;
             GlobalVar.strDBConnectString = scsb.ConnectionString;
+            //App.config 設有連線字串時，改用設定檔的連線字串
+            if (ConfigurationManager.ConnectionStrings["PersonProject2"] != null)
+                GlobalVar.strDBConnectString = ConfigurationManager.ConnectionStrings["PersonProject2"].ConnectionString;
 
             Console.Write(scsb.ConnectionString);
             Console.WriteLine("圖檔路徑預設：" + GlobalVar.ImageFileDir);

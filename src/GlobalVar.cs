@@ -189,7 +189,7 @@ namespace PersonProject0428
 
         #region  檔案路徑與SQL資訊設定
         //抓取路徑資訊
-        internal static string ImageFileDir = Application.StartupPath.Remove(Application.StartupPath.Length - 10, 10) + @"\Properties\ImageSource\";
+        internal static string ImageFileDir = System.IO.Path.Combine(Application.StartupPath.Remove(Application.StartupPath.Length - 10, 10), "Properties", "ImageSource") + System.IO.Path.DirectorySeparatorChar;
 
         /// <summary>
         /// 資料庫連線字串

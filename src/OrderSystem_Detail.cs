@@ -249,7 +249,7 @@ namespace PersonProject0428
         {
             // Zero or a value that is not all digits is reset to 1. Setting the text raises this
             // handler again, and the second pass leaves 1 as it is.
-            if (Convert.ToInt32(this.txtBuyCount.Text) == 0 || !Regex.IsMatch(this.txtBuyCount.Text, "^[0-9]+$"))
+            if (!Regex.IsMatch(this.txtBuyCount.Text, "^[0-9]+$") || Convert.ToInt32(this.txtBuyCount.Text) == 0)
             {
                 ErrorInfo("購買數量不可為0且必須為數字");
                 MessageBox.Show("購買數量不可為0且必須為數字");
