@@ -36,5 +36,23 @@ namespace PersonProject0428.Tests
             Assert.Equal(new List<string> { "點餐系統", "點餐查詢", "購物車" }, MenuTexts());
             form1.Close();
         }
+
+        [Fact]
+        public void LoginRefusesEmptyAndWrongInput()
+        {
+            Form1 form1 = Start();
+            Click(form1, "btnToLogin");
+            Form login = ActiveScreen;
+
+            Click(login, "btnLogin");
+            Assert.Equal("帳號、密碼不可為空白", Find<Label>(login, "lblErrorInfo").Text);
+
+            SetText(login, "txtMemberAccount", "member");
+            SetText(login, "txtMemberPassword", "member124");
+            Click(login, "btnLogin");
+            Assert.Equal("帳號、密碼輸入不正確，請重新輸入。", Find<Label>(login, "lblErrorInfo").Text);
+            Assert.Equal(0, GlobalVar.Permission);
+            Assert.Same(login, ActiveScreen);
+        }
     }
 }
