@@ -11,9 +11,11 @@ namespace PersonProject0428.Tests
     /// <summary>The staff's and the manager's screens: order states, meals, members and staff.</summary>
     public class ManagementTests
     {
+        static readonly Random OrderNumbers = new Random();
+
         static int AddOrder(int uid)
         {
-            int orderId = new Random().Next(100000000, int.MaxValue);
+            int orderId = OrderNumbers.Next(100000000, int.MaxValue);
             Execute("insert into [Order] values (@p0, @p1, 120, @p2, 0)", orderId, uid, DateTime.Now);
             Execute("insert into Order_Detail values (@p0, 2, 1, 120, 1, 0, 0, 0, 0, 0)", orderId);
             return orderId;
