@@ -49,6 +49,11 @@ class TdsSession
                 }
             }
         }
+        catch (Exception e) when (!(e is IOException))
+        {
+            // one connection's fault ends that connection, not the server
+            Console.WriteLine("connection closed: " + e.Message);
+        }
         catch (IOException)
         {
         }
