@@ -52,9 +52,7 @@ static class Program
         Db.Open();
         if (create)
         {
-            foreach (var result in Execute(File.ReadAllText(schemaPath), new Dictionary<string, object>()))
-            {
-            }
+            Execute(File.ReadAllText(schemaPath), new Dictionary<string, object>()).ToList();
             Console.WriteLine($"created {dbPath} from {schemaPath}");
         }
 

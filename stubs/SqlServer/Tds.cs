@@ -49,13 +49,10 @@ class TdsSession
                 }
             }
         }
-        catch (Exception e) when (!(e is IOException))
+        catch (Exception e)
         {
             // one connection's fault ends that connection, not the server
-            Console.WriteLine("connection closed: " + e.Message);
-        }
-        catch (IOException)
-        {
+            if (!(e is IOException)) Console.WriteLine("connection closed: " + e.Message);
         }
         finally
         {
