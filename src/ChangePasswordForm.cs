@@ -46,12 +46,12 @@ namespace PersonProject0428
                         SqlDataReader TblMRead = LOGIN_Command.ExecuteReader();
                         if (TblMRead.Read())
                         {
-                            if (TblMRead["password"].ToString() == txtOldMemberPassword.Text)        //比對舊密碼是否一致
+                            if (TblMRead["password"].ToString() == GlobalVar.HashPassword(txtOldMemberPassword.Text, TblMRead["password"].ToString()))        //以已存雜湊的鹽雜湊舊密碼，比對是否一致
                             {
                                 TblMRead.Close();
                                 string strUpdateSQL = "update Member set password = @NewPassword where u_id = @UserUID";
                                 SqlCommand Update_Command = new SqlCommand(strUpdateSQL, LOGIN_Connection);
-                                Update_Command.Parameters.AddWithValue("@NewPassword", txtMemberPassword.Text);
+                                Update_Command.Parameters.AddWithValue("@NewPassword", GlobalVar.HashPassword(txtMemberPassword.Text));
                                 Update_Command.Parameters.AddWithValue("@UserUID", GlobalVar.UserU_id.ToString());
                                 Update_Command.ExecuteNonQuery();
                                 MessageBox.Show("密碼修改成功！");
@@ -81,12 +81,12 @@ namespace PersonProject0428
                         SqlDataReader TblSRead = Staff_Command.ExecuteReader();
                         if (TblSRead.Read())
                         {
-                            if (TblSRead["password"].ToString() == txtOldMemberPassword.Text)        //比對舊密碼是否一致
+                            if (TblSRead["password"].ToString() == GlobalVar.HashPassword(txtOldMemberPassword.Text, TblSRead["password"].ToString()))        //以已存雜湊的鹽雜湊舊密碼，比對是否一致
                             {
                                 TblSRead.Close();
                                 string strUpdateSQL = "update Staff set password = @NewPassword where s_id = @UserUID";
                                 SqlCommand Update_Command = new SqlCommand(strUpdateSQL, Staff_Connection);
-                                Update_Command.Parameters.AddWithValue("@NewPassword", txtMemberPassword.Text);
+                                Update_Command.Parameters.AddWithValue("@NewPassword", GlobalVar.HashPassword(txtMemberPassword.Text));
                                 Update_Command.Parameters.AddWithValue("@UserUID", GlobalVar.UserU_id.ToString());
                                 Update_Command.ExecuteNonQuery();
                                 MessageBox.Show("密碼修改成功！");

@@ -48,7 +48,7 @@ namespace PersonProject0428
                         SqlCommand cmdSearch = new SqlCommand(strSqlCmd, conn);  /* 讀取sql指令 */
                         cmdSearch.Parameters.AddWithValue("@Account", txtMemberAccount.Text);
                         cmdSearch.Parameters.AddWithValue("@Email", txtEmail.Text);
-                        cmdSearch.Parameters.AddWithValue("@NewPassWord", txtMemberPassword.Text);
+                        cmdSearch.Parameters.AddWithValue("@NewPassWord", GlobalVar.HashPassword(txtMemberPassword.Text));
                         cmdSearch.ExecuteNonQuery();
                         MessageBox.Show("密碼重設成功");
                         myForm1.OpenChildForm(new MemberLoginForm(myForm1));
@@ -68,7 +68,7 @@ namespace PersonProject0428
                             SqlCommand cmdSearch = new SqlCommand(strSqlCmd, conn);  /* 讀取sql指令 */
                             cmdSearch.Parameters.AddWithValue("@Account", txtMemberAccount.Text);
                             cmdSearch.Parameters.AddWithValue("@Email", txtEmail.Text);
-                            cmdSearch.Parameters.AddWithValue("@NewPassWord", txtMemberPassword.Text);
+                            cmdSearch.Parameters.AddWithValue("@NewPassWord", GlobalVar.HashPassword(txtMemberPassword.Text));
                             cmdSearch.ExecuteNonQuery();
                             MessageBox.Show("密碼重設成功");
                             myForm1.OpenChildForm(new MemberLoginForm(myForm1));

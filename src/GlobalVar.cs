@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Collections;
+using System.Linq;
+using System.Security.Cryptography;
 
 
 namespace PersonProject0428
@@ -25,6 +27,21 @@ namespace PersonProject0428
 
         internal static string UserName = "";
         internal static int UserU_id = 0;
+
+        /// <summary>
+        /// 密碼不存明文，存 PBKDF2(SHA256) 加鹽雜湊：16 位元組的鹽接 32 位元組的雜湊，以 Base64 存成 64 個字
+        /// 帶入已存的雜湊時沿用它的鹽，結果與已存的相同即密碼正確；沒有帶入時產生新的鹽
+        /// </summary>
+        internal static string HashPassword(string strPassword, string strStoredHash = null)
+        {
+            byte[] salt = new byte[16];
+            if (strStoredHash != null && strStoredHash.Length == 64)
+                Array.Copy(Convert.FromBase64String(strStoredHash), salt, salt.Length);
+            else
+                using (RandomNumberGenerator rng = RandomNumberGenerator.Create()) rng.GetBytes(salt);
+            using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(strPassword, salt, 10000, HashAlgorithmName.SHA256))
+                return Convert.ToBase64String(salt.Concat(pbkdf2.GetBytes(32)).ToArray());
+        }
 
         #endregion
 

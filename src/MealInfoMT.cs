@@ -166,16 +166,16 @@ namespace PersonProject0428
             if (comboBoxMealType.Text == "") { ErrorInfo("餐點類型不可為空白"); return false; }
             // 餐點價格為空
             if(txtMealPrice.Text == "") { ErrorInfo("餐點價格不可為空白"); return false; }
-            // 餐點價格不為數字
-            if (!Regex.IsMatch(txtMealPrice.Text,@"^[0-9]+$")) { ErrorInfo("餐點價格必須為數字"); return false; }
+            // 餐點價格不為數字(最多9位，才放得進int)
+            if (!Regex.IsMatch(txtMealPrice.Text,@"^[0-9]{1,9}$")) { ErrorInfo("餐點價格必須為數字"); return false; }
             // 折扣價格不為數字
-            if (!Regex.IsMatch(txtDiscountPrice.Text, @"^[0-9]+$") && chkisDiscount.Checked) { ErrorInfo("折扣價格必須為數字"); return false; }
+            if (!Regex.IsMatch(txtDiscountPrice.Text, @"^[0-9]{1,9}$") && chkisDiscount.Checked) { ErrorInfo("折扣價格必須為數字"); return false; }
             // 折扣價格表示餐點有折扣狀態，應小於餐點價格
             if (txtDiscountPrice.Text != "" && Convert.ToInt32(txtDiscountPrice.Text) >= Convert.ToInt32(txtMealPrice.Text)) { ErrorInfo("折扣價格不可大於或等於餐點價格"); return false; }
             // 檔名必須包含副檔名
             if (!txtPicName.Text.Contains(".jpg") && !txtPicName.Text.Contains(".jpeg") && !txtPicName.Text.Contains(".png")) { ErrorInfo("圖檔名稱必須含有副檔名且僅能為.jpg、.jpeg、.png"); return false; }
 
-            // Passing means both prices contain digits only, and any discount is below the price.
+            // Passing means both prices are one to nine digits, and any discount is below the price.
             // For example, a discount of 100 passes with a price of 120, but a discount of 120 is
             // rejected.
             return true;

@@ -68,7 +68,7 @@ namespace PersonProject0428
                 string memberQuerySQL = "select * from Member where (account = @strAccount and password = @strPassword) or (email = @strAccount and password = @strPassword)";
                 SqlCommand memberCmd = new SqlCommand(memberQuerySQL, myConn);
                 memberCmd.Parameters.AddWithValue("@strAccount", txtMemberAccount.Text);
-                memberCmd.Parameters.AddWithValue("@strPassword", txtMemberPassword.Text);
+                memberCmd.Parameters.AddWithValue("@strPassword", MatchedPasswordHash(myConn, "select password from Member where account = @strAccount or email = @strAccount"));
 
                 SqlDataReader memberReader = memberCmd.ExecuteReader();
 
@@ -114,7 +114,7 @@ namespace PersonProject0428
                     string staffQuerySQL = "select * from Staff where (account = @strAccount and password = @strPassword) or (email = @strAccount and password = @strPassword)";
                     SqlCommand staffCmd = new SqlCommand(staffQuerySQL, myConn);
                     staffCmd.Parameters.AddWithValue("@strAccount", txtMemberAccount.Text);
-                    staffCmd.Parameters.AddWithValue("@strPassword", txtMemberPassword.Text);
+                    staffCmd.Parameters.AddWithValue("@strPassword", MatchedPasswordHash(myConn, "select password from Staff where account = @strAccount or email = @strAccount"));
 
                     SqlDataReader staffReader = staffCmd.ExecuteReader();
                     // 查詢到staff資料
@@ -200,6 +200,27 @@ namespace PersonProject0428
 
 
 
+        }
+
+        /// <summary>
+        /// 密碼以加鹽雜湊存放(GlobalVar.HashPassword)：取出此帳號或Email已存的雜湊，
+        /// 輸入的密碼與其中一筆相符時回傳那筆雜湊供登入查詢比對，都不相符時回傳空字串
+        /// </summary>
+        /// <param name="myConn"></param>
+        /// <param name="strSQL">以@strAccount取出password欄位的查詢</param>
+        private string MatchedPasswordHash(SqlConnection myConn, string strSQL)
+        {
+            SqlCommand hashCmd = new SqlCommand(strSQL, myConn);
+            hashCmd.Parameters.AddWithValue("@strAccount", txtMemberAccount.Text);
+            SqlDataReader hashReader = hashCmd.ExecuteReader();
+            string strHash = "";
+            while (hashReader.Read())
+            {
+                if (GlobalVar.HashPassword(txtMemberPassword.Text, hashReader["password"].ToString()) == hashReader["password"].ToString())
+                    strHash = hashReader["password"].ToString();
+            }
+            hashReader.Close();
+            return strHash;
         }
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace PersonProject0428
     {
         Form1 myForm1 = null;
         Search mySearchMember = null;//用於儲存連動表單與資料的全域變數
+        internal string strStoredPassword = "";//搜尋或還原時帶入的密碼雜湊 密碼欄仍是它時表示沒有改密碼
         public MemberManager()//無參數型的建構子方法
         {
             InitializeComponent();//對應public partial class MemberManger : Form，有InitializeComponent()設定表單的基本屬性
@@ -111,6 +112,10 @@ namespace PersonProject0428
             //======================================
             //子視窗搜尋會員帳號
             //======================================
+            if (mySearchMember != null)//先關閉上一次開啟的Search表單 只保留一個
+            {
+                mySearchMember.Close();
+            }
             mySearchMember = new Search(this);//產生Search表單 new是用來產生一個新的物件
             mySearchMember.Show();//開啟Search表單
         }
@@ -143,7 +148,7 @@ namespace PersonProject0428
                 }
                 OpenEditMode();//勾選編輯資料時 開啟可以更改個人資料的文字框
             }
-            else//沒被勾選時 恢復成不可寫入模式
+            else if (!chkNewData.Checked)//沒被勾選時 恢復成不可寫入模式(因切換到新增資料模式而取消時 由新增模式設定)
             {
                 DefaultMemberSet();
             }
@@ -219,7 +224,7 @@ namespace PersonProject0428
                 DefaultBirthdayComboValue();//做新增動作的時候 把combox下拉選單設定為第一個選項
                 DefaultDOEComboValue();
             }
-            else//沒被勾選時 恢復成不可寫入模式
+            else if (!chkEdit.Checked)//沒被勾選時 恢復成不可寫入模式(因切換到編輯資料模式而取消時 由編輯模式設定)
             {
                 DefaultMemberSet();
             }
@@ -369,6 +374,7 @@ namespace PersonProject0428
                     {
                         txtMemberAccount.Text = dr["account"].ToString();
                         txtMemberPassword.Text = dr["password"].ToString();
+                        strStoredPassword = dr["password"].ToString();
                         txtName.Text = dr["name"].ToString();
                         string[] strDOE = dr["birthday"].ToString().Split('/', ' ');
                         comboBirthdayYear.Text = strDOE[0];
@@ -401,6 +407,7 @@ namespace PersonProject0428
                     {
                         txtMemberAccount.Text = dr["account"].ToString();
                         txtMemberPassword.Text = dr["password"].ToString();
+                        strStoredPassword = dr["password"].ToString();
                         txtName.Text = dr["name"].ToString();
                         string[] strDOB = dr["birthday"].ToString().Split('/', ' ');
                         comboBirthdayYear.Text = strDOB[0];
@@ -455,7 +462,7 @@ namespace PersonProject0428
                             SqlCommand mySqlCmd = new SqlCommand(strCmd, mySqlConnect);
                             mySqlCmd.Parameters.AddWithValue("@UID", Convert.ToInt32(txtMemberID.Text));
                             mySqlCmd.Parameters.AddWithValue("@NewAccount", txtMemberAccount.Text.ToString());
-                            mySqlCmd.Parameters.AddWithValue("@NewPassword", txtMemberPassword.Text.ToString());
+                            mySqlCmd.Parameters.AddWithValue("@NewPassword", txtMemberPassword.Text == strStoredPassword ? strStoredPassword : GlobalVar.HashPassword(txtMemberPassword.Text));
                             mySqlCmd.Parameters.AddWithValue("@NewName", txtName.Text.ToString());
                             string strBirthDay = comboBirthdayYear.Text + "-" + comboBirthdayMonth.Text + "-" + comboBirthdayDate.Text;
                             mySqlCmd.Parameters.AddWithValue("@NewBirthDay", strBirthDay);
@@ -509,7 +516,7 @@ namespace PersonProject0428
                             SqlCommand mySqlCmd = new SqlCommand(strCmd, mySqlConnect);
                             mySqlCmd.Parameters.AddWithValue("@UID", Convert.ToInt32(txtMemberID.Text));
                             mySqlCmd.Parameters.AddWithValue("@NewAccount", txtMemberAccount.Text);
-                            mySqlCmd.Parameters.AddWithValue("@NewPassword", txtMemberPassword.Text);
+                            mySqlCmd.Parameters.AddWithValue("@NewPassword", txtMemberPassword.Text == strStoredPassword ? strStoredPassword : GlobalVar.HashPassword(txtMemberPassword.Text));
                             mySqlCmd.Parameters.AddWithValue("@NewName", txtName.Text);
                             string strBirthDay = comboBirthdayYear.Text + "-" + comboBirthdayMonth.Text + "-" + comboBirthdayDate.Text;
                             mySqlCmd.Parameters.AddWithValue("@NewBirthDay", strBirthDay);
@@ -579,78 +586,74 @@ namespace PersonProject0428
                         string ReadCmd = "select account from Member union select account from Staff;";
                         SqlCommand ReadSqlCmd = new SqlCommand(ReadCmd, mySqlConnect);
                         SqlDataReader dr = ReadSqlCmd.ExecuteReader();
-                        if (dr.Read())
+                        List<string> ReadAccount = new List<string> { };
+                        while (dr.Read())//兩個資料表都沒有帳號時清單為空，仍往下新增
                         {
-                            List<string> ReadAccount = new List<string> { };
                             ReadAccount.Add(dr["account"].ToString());
-                            while (dr.Read())
+                        }
+                        dr.Close();
+
+                        if (ReadAccount.Contains(txtMemberAccount.Text) == false)//用於確認剛剛讀到的資料庫 account欄位的東西有無重複 若為false 表示無重複 將按照條件執行側corde
+                        {
+                            String strCmd = "insert into Staff(account, password, name, birthday, phone, email, address, permissions, sex, date_of_employment, salary, job_title) " + "values (@NewAccount, @NewPassword, @NewName, @NewBirthDay, @NewPhone, @NewEmail, @NewAddress, @NewPermissions, @NewSex, @NewDOE, @NewSalary, @NewJob_Title)";
+
+                            SqlCommand mySqlCmd = new SqlCommand(strCmd, mySqlConnect);
+                            mySqlCmd.Parameters.AddWithValue("@NewAccount", txtMemberAccount.Text);
+                            mySqlCmd.Parameters.AddWithValue("@NewPassword", GlobalVar.HashPassword(txtMemberPassword.Text));
+                            mySqlCmd.Parameters.AddWithValue("@NewName", txtName.Text);
+                            string strBirthDay = comboBirthdayYear.Text + "-" + comboBirthdayMonth.Text + "-" + comboBirthdayDate.Text;
+                            mySqlCmd.Parameters.AddWithValue("@NewBirthDay", strBirthDay);
+                            if (txtPhone.Text == "")
                             {
-                                ReadAccount.Add(dr["account"].ToString());
-                            }
-                            dr.Close();
-
-                            if (ReadAccount.Contains(txtMemberAccount.Text) == false)//用於確認剛剛讀到的資料庫 account欄位的東西有無重複 若為false 表示無重複 將按照條件執行側corde
-                            {
-                                String strCmd = "insert into Staff(account, password, name, birthday, phone, email, address, permissions, sex, date_of_employment, salary, job_title) " + "values (@NewAccount, @NewPassword, @NewName, @NewBirthDay, @NewPhone, @NewEmail, @NewAddress, @NewPermissions, @NewSex, @NewDOE, @NewSalary, @NewJob_Title)";
-
-                                SqlCommand mySqlCmd = new SqlCommand(strCmd, mySqlConnect);
-                                mySqlCmd.Parameters.AddWithValue("@NewAccount", txtMemberAccount.Text);
-                                mySqlCmd.Parameters.AddWithValue("@NewPassword", txtMemberPassword.Text);
-                                mySqlCmd.Parameters.AddWithValue("@NewName", txtName.Text);
-                                string strBirthDay = comboBirthdayYear.Text + "-" + comboBirthdayMonth.Text + "-" + comboBirthdayDate.Text;
-                                mySqlCmd.Parameters.AddWithValue("@NewBirthDay", strBirthDay);
-                                if (txtPhone.Text == "")
-                                {
-                                    mySqlCmd.Parameters.AddWithValue("@NewPhone", "");
-                                }
-                                else
-                                {
-                                    mySqlCmd.Parameters.AddWithValue("@NewPhone", txtPhone.Text);
-                                }
-                                mySqlCmd.Parameters.AddWithValue("@NewEmail", txtEmail.Text);
-                                if (txtAddress.Text == "")
-                                {
-                                    mySqlCmd.Parameters.AddWithValue("@NewAddress", "");
-                                }
-                                else
-                                {
-                                    mySqlCmd.Parameters.AddWithValue("@NewAddress", txtAddress.Text);
-                                }
-                                if (comboJob_Title.SelectedIndex == 0)
-                                {
-                                    mySqlCmd.Parameters.AddWithValue("@NewPermissions", 2);
-                                }
-                                else if (comboJob_Title.SelectedIndex == 1)
-                                {
-                                    mySqlCmd.Parameters.AddWithValue("@NewPermissions", 3);//員工職等
-                                }
-                                bool bolSex = false;
-                                if (radioMale.Checked)
-                                {
-                                    bolSex = false;
-                                }
-                                else if (radioFemale.Checked)
-                                {
-                                    bolSex = true;
-                                }
-                                mySqlCmd.Parameters.AddWithValue("@NewSex", bolSex);//正式將TRUE或FALSE帶往資料庫欄位Sex
-                                string strDOE = comboDOE_Year.Text + "-" + comboDOE_Month.Text + "-" + comboDOE_Date.Text;
-                                mySqlCmd.Parameters.AddWithValue("@NewDOE", strDOE);
-                                mySqlCmd.Parameters.AddWithValue("@NewSalary", txtSalary.Text);
-                                mySqlCmd.Parameters.AddWithValue("@NewJob_Title", comboJob_Title.Text);
-                                mySqlCmd.ExecuteNonQuery();
-
-                                if (mySearchMember != null)//改完資料關閉掉搜尋引擎表單 避免待會查詢不到錯誤資料
-                                {
-                                    mySearchMember.Close();
-                                }
-                                MessageBox.Show("員工資料新增成功！");
-                                DefaultMemberSet();//存檔完 刷新表單
+                                mySqlCmd.Parameters.AddWithValue("@NewPhone", "");
                             }
                             else
                             {
-                                ErrorInfo("帳號已有人使用，請重新輸入");
+                                mySqlCmd.Parameters.AddWithValue("@NewPhone", txtPhone.Text);
                             }
+                            mySqlCmd.Parameters.AddWithValue("@NewEmail", txtEmail.Text);
+                            if (txtAddress.Text == "")
+                            {
+                                mySqlCmd.Parameters.AddWithValue("@NewAddress", "");
+                            }
+                            else
+                            {
+                                mySqlCmd.Parameters.AddWithValue("@NewAddress", txtAddress.Text);
+                            }
+                            if (comboJob_Title.Text != GlobalVar.StaffClass[1])//經理以外的職稱(包含空白或自行輸入的)都是一般員工權限
+                            {
+                                mySqlCmd.Parameters.AddWithValue("@NewPermissions", 2);
+                            }
+                            else
+                            {
+                                mySqlCmd.Parameters.AddWithValue("@NewPermissions", 3);//員工職等
+                            }
+                            bool bolSex = false;
+                            if (radioMale.Checked)
+                            {
+                                bolSex = false;
+                            }
+                            else if (radioFemale.Checked)
+                            {
+                                bolSex = true;
+                            }
+                            mySqlCmd.Parameters.AddWithValue("@NewSex", bolSex);//正式將TRUE或FALSE帶往資料庫欄位Sex
+                            string strDOE = comboDOE_Year.Text + "-" + comboDOE_Month.Text + "-" + comboDOE_Date.Text;
+                            mySqlCmd.Parameters.AddWithValue("@NewDOE", strDOE);
+                            mySqlCmd.Parameters.AddWithValue("@NewSalary", txtSalary.Text);
+                            mySqlCmd.Parameters.AddWithValue("@NewJob_Title", comboJob_Title.Text);
+                            mySqlCmd.ExecuteNonQuery();
+
+                            if (mySearchMember != null)//改完資料關閉掉搜尋引擎表單 避免待會查詢不到錯誤資料
+                            {
+                                mySearchMember.Close();
+                            }
+                            MessageBox.Show("員工資料新增成功！");
+                            DefaultMemberSet();//存檔完 刷新表單
+                        }
+                        else
+                        {
+                            ErrorInfo("帳號已有人使用，請重新輸入");
                         }
                         mySqlConnect.Close();
                     }
@@ -773,12 +776,12 @@ namespace PersonProject0428
                 ErrorInfo("帳號只能由英數字與_組合而成");
                 return false;
             }
-            else if(Regex.IsMatch(txtMemberPassword.Text,@"^[A-Za-z0-9_]+$") == false)
+            else if(txtMemberPassword.Text != strStoredPassword && Regex.IsMatch(txtMemberPassword.Text,@"^[A-Za-z0-9_]+$") == false)//密碼沒改(仍是已存的雜湊)時不檢查
             {
                 ErrorInfo("密碼只能由英數字與_組合而成");
                 return false;
             }
-            else if(txtMemberPassword.Text.Length > 16)
+            else if(txtMemberPassword.Text != strStoredPassword && txtMemberPassword.Text.Length > 16)
             {
                 ErrorInfo("密碼最多只能輸入16個字");
                 return false;
@@ -793,7 +796,7 @@ namespace PersonProject0428
                 ErrorInfo("行動電話必須輸入10位數字");
                 return false;
             }
-            else if(!txtEmail.Text.Contains("@") && !txtEmail.Text.Contains(".com"))//驗證Email格式
+            else if(!txtEmail.Text.Contains("@") || !txtEmail.Text.Contains("."))//驗證Email格式 需有@與網域的.
             {
                 ErrorInfo("不正確電子信箱格式");
                 return false;

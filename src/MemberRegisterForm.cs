@@ -59,7 +59,7 @@ namespace PersonProject0428
                         "values (@NewAccount, @NewPassword, @NewName, @NewBirthDay, @NewPhone, @NewEmail, @NewAddress, @NewPermissions, @NewPoints, @NewSex)";
                     SqlCommand cmd = new SqlCommand(strCmd, conn);
                     cmd.Parameters.AddWithValue("@NewAccount", txtMemberAccount.Text);
-                    cmd.Parameters.AddWithValue("@NewPassword", txtMemberPassword.Text);
+                    cmd.Parameters.AddWithValue("@NewPassword", GlobalVar.HashPassword(txtMemberPassword.Text));
                     cmd.Parameters.AddWithValue("@NewName", txtName.Text);
                     cmd.Parameters.AddWithValue("@NewBirthDay", dtpBirthday.Value.Date);
                     cmd.Parameters.AddWithValue("@NewPhone", txtPhone.Text);

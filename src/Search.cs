@@ -107,8 +107,7 @@ namespace PersonProject0428
                     myConnection.Open();
                    
                     string strSQLCommand = null;
-                    // If the selection is not 0 to 4 (typed text in the combo box), the command
-                    // text stays null and ExecuteReader fails.
+                    // comboCondition is a drop-down list, so the selection is always one of 0 to 4.
                     switch (comboCondition.SelectedIndex)
                     {
                         case 0:
@@ -403,16 +402,14 @@ namespace PersonProject0428
         }
 
         /// <summary>
-        /// Clearing the list box also raises this event with index -1; the Count check keeps it
-        /// from reading rows before any search.
+        /// Clearing the list box also raises this event with index -1, which picks no row; the Count
+        /// check keeps it from reading rows before any search.
         /// </summary>
         private void listboxResult_SelectedIndexChanged(object sender, EventArgs e)
         {
             Console.WriteLine("INDEX切換觸發");
-            if (ListBoxGroup.Count != 0)
+            if (ListBoxGroup.Count != 0 && listboxResult.SelectedIndex != -1)
             {
-                // A value of -1 can still reach SelectItem if the selection is cleared while rows
-                // remain, and then ListBoxGroup[-1] throws.
                 ItemIndex = listboxResult.SelectedIndex;
                 SelectItem();
             }
@@ -420,15 +417,14 @@ namespace PersonProject0428
 
         internal void SelectItem()
         {
-            //讀出集合ListBoxGroup[0]所有字串資料
+            //讀出集合ListBoxGroup[ItemIndex]所有字串資料
             Console.WriteLine($"索引標籤為：{ItemIndex}");
-            // Always prints the first result rather than the selected one, and throws if
-            // ListBoxGroup is empty.
-            for (int j = 0; j < ListBoxGroup[0].Count; j++)
+            // Prints the selected result; throws if ListBoxGroup is empty.
+            for (int j = 0; j < ListBoxGroup[ItemIndex].Count; j++)
             {
                 // 將顯示結果輸出到終端機上，每個欄位一行，密碼欄位不輸出
                 if (GlobalVar.SearchType != 2 && j == 2) continue;
-                System.Console.WriteLine(ListBoxGroup[0][j].ToString());
+                System.Console.WriteLine(ListBoxGroup[ItemIndex][j].ToString());
             }
 
             //先判斷是顧客還是員工，將所屬ListBoxGroup集合中，該索引的所有資料，設定到對應的欄位中
@@ -438,6 +434,7 @@ namespace PersonProject0428
                 myMemberManager.txtMemberID.Text = ListBoxGroup[ItemIndex][0].ToString();
                 myMemberManager.txtMemberAccount.Text = ListBoxGroup[ItemIndex][1].ToString();
                 myMemberManager.txtMemberPassword.Text = ListBoxGroup[ItemIndex][2].ToString();
+                myMemberManager.strStoredPassword = ListBoxGroup[ItemIndex][2].ToString();
                 myMemberManager.txtName.Text = ListBoxGroup[ItemIndex][3].ToString();
 
                 // Example: "2022/02/03 0:22:59" splits into "2022", "02", "03", "0:22:59", so
@@ -470,6 +467,7 @@ namespace PersonProject0428
                 myMemberManager.txtMemberID.Text = ListBoxGroup[ItemIndex][0].ToString();
                 myMemberManager.txtMemberAccount.Text = ListBoxGroup[ItemIndex][1].ToString();
                 myMemberManager.txtMemberPassword.Text = ListBoxGroup[ItemIndex][2].ToString();
+                myMemberManager.strStoredPassword = ListBoxGroup[ItemIndex][2].ToString();
                 myMemberManager.txtName.Text = ListBoxGroup[ItemIndex][3].ToString();
 
                 String[] birthday = ListBoxGroup[ItemIndex][4].ToString().Split('/', ' ');
@@ -617,6 +615,7 @@ namespace PersonProject0428
             // 
             // comboCondition
             // 
+            this.comboCondition.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboCondition.FormattingEnabled = true;
             this.comboCondition.Location = new System.Drawing.Point(17, 47);
             this.comboCondition.Name = "comboCondition";

@@ -1,10 +1,12 @@
 -- PersonProject2: the tables the program reads and writes, and its seed data.
 -- T-SQL. The SQL Server stand-in in stubs/SqlServer runs it through SQLite when it creates its database.
+-- Passwords are stored as GlobalVar.HashPassword makes them (PBKDF2 salt and hash, Base64, 64 characters);
+-- the seeded accounts' passwords are in README.md.
 
 CREATE TABLE Member (
     u_id INT IDENTITY(1,1) PRIMARY KEY,
     account NVARCHAR(50) NOT NULL,
-    password NVARCHAR(50) NOT NULL,
+    password NVARCHAR(64) NOT NULL,
     name NVARCHAR(50) NOT NULL,
     birthday DATE,
     phone NVARCHAR(20),
@@ -19,7 +21,7 @@ CREATE TABLE Member (
 CREATE TABLE Staff (
     s_id INT IDENTITY(1,1) PRIMARY KEY,
     account NVARCHAR(50) NOT NULL,
-    password NVARCHAR(50) NOT NULL,
+    password NVARCHAR(64) NOT NULL,
     name NVARCHAR(50) NOT NULL,
     birthday DATE,
     phone NVARCHAR(20),
@@ -84,11 +86,11 @@ CREATE TABLE Order_Detail (
 );
 
 INSERT INTO Staff (account, password, name, birthday, phone, email, address, permissions, sex, date_of_employment, salary, job_title, person_image) VALUES
-    (N'manager', N'manager123', N'陳經理', '1980-03-15', N'0911111111', N'manager@eatnet.example', N'台北市中正區', 3, 0, '2015-06-01', 60000, N'經理', NULL),
-    (N'staff', N'staff123', N'林員工', '1998-08-08', N'0922222222', N'staff@eatnet.example', N'新北市板橋區', 2, 1, '2021-09-01', 32000, N'一般員工', NULL);
+    (N'manager', N'Ee7JhbLizSMpYOCpZJ2Vf00PR2pJgwiA7VVxt3V5hJwlEqI0rbEgphCnyykQiLRw', N'陳經理', '1980-03-15', N'0911111111', N'manager@eatnet.example', N'台北市中正區', 3, 0, '2015-06-01', 60000, N'經理', NULL),
+    (N'staff', N'2BNkQDs6JBMsagljmjOlw01lvUMuMuFv1WeO+PKsHM69gfinLwyCytXhUEZdU1zu', N'林員工', '1998-08-08', N'0922222222', N'staff@eatnet.example', N'新北市板橋區', 2, 1, '2021-09-01', 32000, N'一般員工', NULL);
 
 INSERT INTO Member (account, password, name, birthday, phone, email, address, permissions, bonus_points, sex) VALUES
-    (N'member', N'member123', N'王小明', '1995-05-20', N'0933333333', N'member@eatnet.example', N'台中市西區', 1, 100, 0);
+    (N'member', N'VSD2TA5g5Y/EsknCR6P8jzaY2Ll4HkuOp9dZO6LR+FSMM9yZTN4o0vjCWeVCFh9j', N'王小明', '1995-05-20', N'0933333333', N'member@eatnet.example', N'台中市西區', 1, 100, 0);
 
 INSERT INTO Product_Detail (name, price, discountprice, mealtype, describe, image, isOption1, isOption2, isOption3) VALUES
     (N'經典牛肉堡', 120, 99, 0, N'炭烤牛肉排搭配生菜與番茄', N'beef_burger.png', 1, 0, 0),

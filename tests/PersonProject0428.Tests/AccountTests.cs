@@ -43,6 +43,7 @@ namespace PersonProject0428.Tests
             DataRow row = Query("select * from Member where account = @p0", account).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "張小華", new DateTime(2001, 2, 3), 1, 0, true },
                 new[] { row["name"], row["birthday"], row["permissions"], row["bonus_points"], row["sex"] });
+            Assert.True(PasswordIs(row["password"], "secret_1"));
 
             LogIn(form1, account, "secret_1");
             Assert.Equal(new[] { "點餐系統", "點餐查詢", "購物車", "個人資料管理" }, MenuTexts());
@@ -94,6 +95,7 @@ namespace PersonProject0428.Tests
 
             Assert.Equal(new[] { "密碼重設成功" }, Answering(() => Click(forget, "btnResetPassword")));
             Assert.IsType<MemberLoginForm>(ActiveScreen);
+            Assert.True(PasswordIs(Query("select password from Member where account = @p0", account).Rows[0][0], "newpass_9"));
             LogIn(form1, account, "newpass_9");
             Assert.Equal(1, GlobalVar.Permission);
         }
@@ -111,7 +113,7 @@ namespace PersonProject0428.Tests
 
             Assert.Empty(Answering(() => Click(forget, "btnResetPassword")));
             Assert.Equal(message, Find<Label>(forget, "lblErrorInfo").Text);
-            Assert.Equal("member123", Query("select password from Member where account = 'member'").Rows[0][0]);
+            Assert.True(PasswordIs(Query("select password from Member where account = 'member'").Rows[0][0], "member123"));
         }
 
         [Fact]
@@ -127,6 +129,7 @@ namespace PersonProject0428.Tests
                 new[] { "txtMemberAccount", "txtName", "txtBirthdayYear", "txtBirthdayMonth", "txtBirthdayDate", "txtPhone", "txtPoints" }
                     .Select(name => Find<TextBox>(info, name).Text));
             Assert.True(Find<RadioButton>(info, "radioMale").Checked);
+            Assert.NotEqual("pass123", Find<TextBox>(info, "txtMemberPassword").Text);
 
             SetText(info, "txtName", "黃新名");
             SetText(info, "txtPhone", "0900000000");
@@ -148,7 +151,7 @@ namespace PersonProject0428.Tests
             SetText(change, "txtOldMemberPassword", "pass123");
             Assert.Equal(new[] { "密碼修改成功！" }, Answering(() => Click(change, "btnResetPassword")));
             Assert.IsType<MemberInfoMT>(ActiveScreen);
-            Assert.Equal("newpw_1", Query("select password from Member where account = @p0", account).Rows[0][0]);
+            Assert.True(PasswordIs(Query("select password from Member where account = @p0", account).Rows[0][0], "newpw_1"));
         }
 
         [Fact]
@@ -198,7 +201,7 @@ namespace PersonProject0428.Tests
 
             Click(change, "btnResetPassword");
             Assert.Equal(message, Find<Label>(change, "lblErrorInfo").Text);
-            Assert.Equal("member123", Query("select password from Member where account = 'member'").Rows[0][0]);
+            Assert.True(PasswordIs(Query("select password from Member where account = 'member'").Rows[0][0], "member123"));
         }
     }
 }

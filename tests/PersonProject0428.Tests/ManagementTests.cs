@@ -95,6 +95,12 @@ namespace PersonProject0428.Tests
             Assert.Equal(new[] { uid.ToString(), account, "趙會員", "1990", "7", "4", "5" },
                 new[] { "txtMemberID", "txtMemberAccount", "txtName", "comboBirthdayYear", "comboBirthdayMonth", "comboBirthdayDate", "txtPoints" }
                     .Select(name => Find<Control>(manager, name).Text));
+            // the selection cleared (as clearing the list for a new search does), a condition typed
+            // over the list, then the same search again
+            Find<ListBox>(SearchWindow, "listboxResult").SelectedIndex = -1;
+            Type(Find<ComboBox>(SearchWindow, "comboCondition"), "會員");
+            Click(SearchWindow, "btnSearch");
+            Assert.Single(Find<ListBox>(SearchWindow, "listboxResult").Items.Cast<string>());
 
             Find<CheckBox>(manager, "chkEdit").Checked = true;
             SetText(manager, "txtName", "趙改名");
@@ -102,6 +108,7 @@ namespace PersonProject0428.Tests
             Assert.Equal(new[] { "會員資料修改成功！" }, Answering(() => Click(manager, "btnUpdateInfo")));
             DataRow row = Query("select * from Member where u_id = @p0", uid).Rows[0];
             Assert.Equal(new object[] { "趙改名", 80, new DateTime(1990, 7, 4) }, new[] { row["name"], row["bonus_points"], row["birthday"] });
+            Assert.True(PasswordIs(row["password"], "pass123"));
 
             Assert.Contains("資料刪除成功！", Answering(DialogResult.Yes, () => Click(manager, "btnDelete")));
             Assert.Empty(Query("select * from Member where u_id = @p0", uid).Rows);
@@ -131,18 +138,27 @@ namespace PersonProject0428.Tests
             Assert.Equal("員工資料管理", Find<Label>(manager, "lblMemberManagerTitle").Text);
 
             string account = NewAccount("s");
+            // from edit mode straight to new-data mode
+            Find<CheckBox>(manager, "chkEdit").Checked = true;
             Find<CheckBox>(manager, "chkNewData").Checked = true;
+            Assert.False(Find<CheckBox>(manager, "chkEdit").Checked);
+            Assert.True(Find<CheckBox>(manager, "chkNewData").Checked);
             FillStaff(manager, account, "0955555555", account + "@eatnet.example");
+            Type(Find<ComboBox>(manager, "comboJob_Title"), "外場");
             Assert.Contains("員工資料新增成功！", Answering(() => Click(manager, "btnUpdateInfo")));
             DataRow row = Query("select * from Staff where account = @p0", account).Rows[0];
-            Assert.Equal(new object[] { "周新人", 2, "一般員工", 30000 }, new[] { row["name"], row["permissions"], row["job_title"], row["salary"] });
+            Assert.Equal(new object[] { "周新人", 2, "外場", 30000 }, new[] { row["name"], row["permissions"], row["job_title"], row["salary"] });
+            Assert.True(PasswordIs(row["password"], "staff_pw1"));
 
             SearchAndPick(2, account);
-            Assert.Equal("一般員工", Find<ComboBox>(manager, "comboJob_Title").Text);
+            Assert.Equal("外場", Find<ComboBox>(manager, "comboJob_Title").Text);
             Find<CheckBox>(manager, "chkEdit").Checked = true;
             SetText(manager, "txtSalary", "35000");
+            SetText(manager, "txtMemberPassword", "staff_pw2");
             Assert.Equal(new[] { "員工資料修改成功！" }, Answering(() => Click(manager, "btnUpdateInfo")));
-            Assert.Equal(35000, Query("select salary from Staff where account = @p0", account).Rows[0][0]);
+            row = Query("select * from Staff where account = @p0", account).Rows[0];
+            Assert.Equal(35000, row["salary"]);
+            Assert.True(PasswordIs(row["password"], "staff_pw2"));
 
             Assert.Contains("資料刪除成功！", Answering(DialogResult.Yes, () => Click(manager, "btnDelete")));
             Assert.Empty(Query("select * from Staff where account = @p0", account).Rows);

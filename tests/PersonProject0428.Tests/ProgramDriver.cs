@@ -99,9 +99,12 @@ namespace PersonProject0428.Tests
         {
             string account = NewAccount("m");
             Execute("insert into Member(account, password, name, birthday, phone, email, address, permissions, bonus_points, sex) " +
-                "values (@p0, @p1, @p2, @p3, '0912345678', @p4, N'高雄市', 1, 5, 0)", account, password, name, new DateTime(1990, 7, 4), account + "@mail.example");
+                "values (@p0, @p1, @p2, @p3, '0912345678', @p4, N'高雄市', 1, 5, 0)", account, GlobalVar.HashPassword(password), name, new DateTime(1990, 7, 4), account + "@mail.example");
             return account;
         }
+
+        /// <summary>Whether a stored password column holds the hash of this password.</summary>
+        public static bool PasswordIs(object stored, string password) => GlobalVar.HashPassword(password, stored.ToString()) == stored.ToString();
 
         public static Search SearchWindow => Application.OpenForms.OfType<Search>().Single();
 
@@ -133,6 +136,15 @@ namespace PersonProject0428.Tests
         public static void Click(Control root, string name)
         {
             Find<Button>(root, name).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Types into a combo box as the keyboard does: a WM_CHAR a character, to its edit box where it has one.</summary>
+        public static void Type(ComboBox combo, string text)
+        {
+            Control target = (Control)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(combo) ?? combo;
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char key in text) wndProc.Invoke(target, new object[] { Message.Create(target.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
             Application.DoEvents();
         }
 
