@@ -35,7 +35,7 @@ namespace PersonProject0428
             Console.WriteLine("設定訂單編號為：" + SetOrderID);
             txtOrder_id.Text = SetOrderID;
             //顯示目前訂購人ID與名稱
-            if (GlobalVar.Permission == 0)   //訪客
+            if (GlobalVar.Permission == (int)LoginState.Visitor)   //訪客
             {
                 txtMember.Text = "訪客 " + GlobalVar.UserU_id.ToString();
             }

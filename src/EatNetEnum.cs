@@ -50,16 +50,6 @@ namespace PersonProject0428
     }
 
     /// <summary>
-    /// 登入後的使用者權限，數值與 GlobalVar.Permission 相同
-    /// </summary>
-    internal enum RolePermission
-    {
-        Member = 1,
-        Staff = 2,
-        Manager = 3
-    }
-
-    /// <summary>
     /// 餐點類別，順序與 GlobalVar.OrderClass 相同
     /// </summary>
     internal enum OrderClass

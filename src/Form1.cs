@@ -63,7 +63,7 @@ namespace PersonProject0428
             MemberGroup ControlButtom = new MemberGroup();
             switch (GlobalVar.Permission)
             {
-                case 0:
+                case (int)LoginState.Visitor:
                     Console.WriteLine("開始訪客按鈕生成…");
                     for (int i = 0; i < GlobalVar.VisitorButtomCount; i++)
                     {
@@ -84,7 +84,7 @@ namespace PersonProject0428
                         Console.WriteLine(string.Format("生成訪客控制按鈕「{0}」，按鈕序號：{1}", ControlButtom.ChooseGenerateButtom(i), GlobalVar.ControlButtomList.IndexOf(btnSetting)));
                     }
                     break;
-                case 1:
+                case (int)LoginState.Member:
                     Console.WriteLine("開始會員按鈕生成…");
                     for (int i = 0; i < GlobalVar.MemberButtomCount; i++)
                     {
@@ -105,7 +105,7 @@ namespace PersonProject0428
                         Console.WriteLine(string.Format("生成會員控制按鈕「{0}」，按鈕序號：{1}", ControlButtom.ChooseGenerateButtom(i), GlobalVar.ControlButtomList.IndexOf(btnSetting)));
                     }
                     break;
-                case 2:
+                case (int)LoginState.Staff:
                     Console.WriteLine("開始員工按鈕生成…");
                     for (int i = 0; i < GlobalVar.StaffButtomCount; i++)
                     {
@@ -126,7 +126,7 @@ namespace PersonProject0428
                         Console.WriteLine(string.Format("生成員工控制按鈕「{0}」，按鈕序號：{1}", ControlButtom.ChooseGenerateButtom(i), GlobalVar.ControlButtomList.IndexOf(btnSetting)));
                     }
                     break;
-                case 3:
+                case (int)LoginState.Manager:
                     Console.WriteLine("開始經理按鈕生成…");
                     for (int i = 0; i < GlobalVar.ManagerButtomCount; i++)
                     {
@@ -157,16 +157,16 @@ namespace PersonProject0428
             SystemButtom CallButtom = new SystemButtom(this);
             switch (GlobalVar.Permission)
             {
-                case 0:
+                case (int)LoginState.Visitor:
                     CallButtom.VisitorControlButtonEvent(GlobalVar.ControlButtomList.IndexOf(ClickedBtn));
                     break;
-                case 1:
+                case (int)LoginState.Member:
                     CallButtom.MemberControlButtonEvent(GlobalVar.ControlButtomList.IndexOf(ClickedBtn));
                     break;
-                case 2:
+                case (int)LoginState.Staff:
                     CallButtom.StaffControlButtonEvent(GlobalVar.ControlButtomList.IndexOf(ClickedBtn));
                     break;
-                case 3:
+                case (int)LoginState.Manager:
                     CallButtom.ManagerControlButtonEvent(GlobalVar.ControlButtomList.IndexOf(ClickedBtn));
                     break;
             }
@@ -193,7 +193,7 @@ namespace PersonProject0428
         /* 登入按鈕 */
         internal void LoginButtomChange()
         {
-            if (GlobalVar.Permission == 0)
+            if (GlobalVar.Permission == (int)LoginState.Visitor)
             {
                 btnToLogin.Text = "會員登入";
                 btnToLogin.ForeColor = Color.Blue;

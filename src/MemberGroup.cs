@@ -43,16 +43,16 @@ namespace PersonProject0428
 
             switch (GlobalVar.Permission)
             {
-                case 0:
+                case (int)LoginState.Visitor:
                     choosedButtonGroup = VisitorButtonGroup;
                     break;
-                case 1:
+                case (int)LoginState.Member:
                     choosedButtonGroup = MemberButtonGroup;
                     break;
-                case 2:
+                case (int)LoginState.Staff:
                     choosedButtonGroup = StaffButtonGroup;
                     break;
-                case 3:
+                case (int)LoginState.Manager:
                     choosedButtonGroup = ManagerButtonGroup;
                     break;
                 default:

@@ -35,7 +35,7 @@ namespace PersonProject0428
             switch (GlobalVar.Permission)
             {
                 // 是會員
-                case (int)RolePermission.Member:
+                case (int)LoginState.Member:
                     {
                         // 參考 USER
                         lblPoints.Visible = true;
@@ -97,9 +97,9 @@ namespace PersonProject0428
                     break;
 
                 // 是店長
-                case (int)RolePermission.Manager:
+                case (int)LoginState.Manager:
                 // 是員工
-                case (int)RolePermission.Staff:
+                case (int)LoginState.Staff:
                     {
                         // 參考 Staff
                         lblPoints.Visible = false;
@@ -204,11 +204,11 @@ namespace PersonProject0428
                     string strCmdLine_data = "";
 
                     // 依使用者權限更換資料表名稱及id對應欄位名稱
-                    if (GlobalVar.Permission == (int)RolePermission.Member)
+                    if (GlobalVar.Permission == (int)LoginState.Member)
                     {
                         strCmdLine_data = @"Update Member set name = @NewName, sex = @NewSex, phone = @NewPhone, email = @NewEmail, address = @NewAddress where u_id = @UserUID";
                     }
-                    else if (GlobalVar.Permission == (int)RolePermission.Manager || GlobalVar.Permission == (int)RolePermission.Staff)
+                    else if (GlobalVar.Permission == (int)LoginState.Manager || GlobalVar.Permission == (int)LoginState.Staff)
                     {
                         strCmdLine_data = @"Update Staff set name = @NewName, sex = @NewSex, phone = @NewPhone, email = @NewEmail, address = @NewAddress where s_id = @UserUID";
                     }

@@ -83,9 +83,9 @@ namespace PersonProject0428
                     // 將畫面切換為點餐系統畫面，帳號權限為會員
                     try
                     {
-                        if (memberReader["permissions"] is Int32 value && value == 1)
+                        if (memberReader["permissions"] is Int32 value && value == (int)LoginState.Member)
                         {
-                            GlobalVar.Permission = 1;
+                            GlobalVar.Permission = (int)LoginState.Member;
                             myForm1.lblMemberLoginInfo.Text = "會員 " + memberReader["name"].ToString();
                             myForm1.OpenChildForm(new OrderSystem(myForm1));
                             myForm1.LoginButtomChange();
@@ -132,8 +132,8 @@ namespace PersonProject0428
                             {
                                 switch (value)
                                 {
-                                    case 2:
-                                        GlobalVar.Permission = 2;
+                                    case (int)LoginState.Staff:
+                                        GlobalVar.Permission = (int)LoginState.Staff;
                                         Console.WriteLine($"員工： {staffReader["name"]} 登入成功，員工ID為：{staffReader["s_id"]}");
                                         myForm1.lblMemberLoginInfo.Text = "員工 " + staffReader["name"].ToString();
                                         myForm1.OpenChildForm(new OrderSearch(myForm1));
@@ -142,8 +142,8 @@ namespace PersonProject0428
                                         myForm1.BackColor = Color.SteelBlue;
 
                                         break;
-                                    case 3:
-                                        GlobalVar.Permission = 3;
+                                    case (int)LoginState.Manager:
+                                        GlobalVar.Permission = (int)LoginState.Manager;
                                         Console.WriteLine($"員工： {staffReader["name"]} 登入成功，員工ID為：{staffReader["s_id"]}");
                                         myForm1.lblMemberLoginInfo.Text = "經理 " + staffReader["name"].ToString();
                                         myForm1.OpenChildForm(new OrderSearch(myForm1));

@@ -622,11 +622,11 @@ namespace PersonProject0428
                             }
                             if (comboJob_Title.Text != GlobalVar.StaffClass[1])//經理以外的職稱(包含空白或自行輸入的)都是一般員工權限
                             {
-                                mySqlCmd.Parameters.AddWithValue("@NewPermissions", 2);
+                                mySqlCmd.Parameters.AddWithValue("@NewPermissions", (int)LoginState.Staff);
                             }
                             else
                             {
-                                mySqlCmd.Parameters.AddWithValue("@NewPermissions", 3);//員工職等
+                                mySqlCmd.Parameters.AddWithValue("@NewPermissions", (int)LoginState.Manager);//員工職等
                             }
                             bool bolSex = false;
                             if (radioMale.Checked)

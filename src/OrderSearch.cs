@@ -46,9 +46,9 @@ namespace PersonProject0428
         {
             panel1.BackColor = Color.Transparent;
 
-            // Permission 0 and 1 see only their own orders and cannot change states. Every other
+            // Visitors and members see only their own orders and cannot change states. Every other
             // value gets the staff view.
-            if (GlobalVar.Permission == 0 || GlobalVar.Permission == 1)
+            if (GlobalVar.Permission == (int)LoginState.Visitor || GlobalVar.Permission == (int)LoginState.Member)
             {
                 btnUpdateState.Enabled = false;
                 btnUpdateState.Visible = false;
