@@ -211,7 +211,7 @@ namespace PersonProject0428
             GlobalVar.UserName = "";
             GlobalVar.UserU_id = 0;
             GlobalVar.SearchType = 0;
-            GlobalVar.CurrentMealClass = 0;
+            GlobalVar.CurrentMealClass = (int)OrderClass.MainDish;
 
             lblMemberLoginInfo.Text = "訪客";
             SetVisitorID();

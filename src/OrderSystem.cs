@@ -65,7 +65,7 @@ namespace PersonProject0428
                 classbutton.Size = new Size(100, 33);
                 // The fourth category button is still created and stored, so later buttons keep
                 // their slot and list index.
-                if(i==3)
+                if(i == (int)OrderClass.DishCombo)
                 {
                     classbutton.Visible = false;
                     classbutton.Enabled = true;

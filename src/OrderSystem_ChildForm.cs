@@ -41,16 +41,16 @@ namespace PersonProject0428
             List<ArrayList> MealList = null;
             switch (GlobalVar.CurrentMealClass)
             {
-                case 0:
+                case (int)OrderClass.MainDish:
                     MealList = GlobalVar.MainDishList;
                     break;
-                case 1:
+                case (int)OrderClass.Catering:
                     MealList = GlobalVar.CateringList;
                     break;
-                case 2:
+                case (int)OrderClass.Drinks:
                     MealList = GlobalVar.DrinksList;
                     break;
-                case 3:
+                case (int)OrderClass.DishCombo:
                     MealList = GlobalVar.DishComboList;
                     break;
                 default:

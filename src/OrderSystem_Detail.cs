@@ -40,19 +40,19 @@ namespace PersonProject0428
             // MealDataList empty, and indexing it in SetDefaultInfo then throws.
             switch (GlobalVar.CurrentMealClass)
             {
-                case 0:
+                case (int)OrderClass.MainDish:
                     for (int i = 0; i < GlobalVar.MainDishList[Index].Count; i++)
                         MealDataList.Add(GlobalVar.MainDishList[Index][i].ToString());
                     break;
-                case 1:
+                case (int)OrderClass.Catering:
                     for (int i = 0; i < GlobalVar.CateringList[Index].Count; i++)
                         MealDataList.Add(GlobalVar.CateringList[Index][i].ToString());
                     break;
-                case 2:
+                case (int)OrderClass.Drinks:
                     for (int i = 0; i < GlobalVar.DrinksList[Index].Count; i++)
                         MealDataList.Add(GlobalVar.DrinksList[Index][i].ToString());
                     break;
-                case 3:
+                case (int)OrderClass.DishCombo:
                     for (int i = 0; i < GlobalVar.DishComboList[Index].Count; i++)
                         MealDataList.Add(GlobalVar.DishComboList[Index][i].ToString());
                     break;

@@ -42,7 +42,7 @@ namespace PersonProject0428
             switch (GlobalVar.CurrentMealClass)
             {
                 //MealClass 0 是主食
-                case 0:
+                case (int)OrderClass.MainDish:
                     // This only guards against an empty list. An index past the end still throws
                     // ArgumentOutOfRangeException when the row is read.
                     if (GlobalVar.MainDishList.Count > 0)
@@ -79,7 +79,7 @@ namespace PersonProject0428
                     }
                     break;
                 //MealClass 1 是點心
-                case 1:
+                case (int)OrderClass.Catering:
                     if (GlobalVar.CateringList.Count > 0)
                     {
                         if (GlobalVar.CateringList[MealIndex].Count > 0)
@@ -105,7 +105,7 @@ namespace PersonProject0428
                     }
                     break;
                 //MealClass 2 是飲料
-                case 2:
+                case (int)OrderClass.Drinks:
                     if (GlobalVar.DrinksList.Count > 0)
                     {
                         if (GlobalVar.DrinksList[MealIndex].Count > 0)
@@ -131,7 +131,7 @@ namespace PersonProject0428
                     }
                     break;
                 //MealClass 3 是套餐
-                case 3:
+                case (int)OrderClass.DishCombo:
                     if (GlobalVar.DishComboList.Count > 0)
                     {
                         if (GlobalVar.DishComboList[MealIndex].Count > 0)
@@ -167,18 +167,18 @@ namespace PersonProject0428
             string imagePath = "";
             switch (GlobalVar.CurrentMealClass)
             {
-                case 0:
+                case (int)OrderClass.MainDish:
                     // Plain string concatenation, so ImageFileDir must already end with a path
                     // separator. For example, "img\" plus "a.png" gives "img\a.png".
                     imagePath = GlobalVar.ImageFileDir + GlobalVar.MainDishList[MealIndex][6];
                     break;
-                case 1:
+                case (int)OrderClass.Catering:
                     imagePath = GlobalVar.ImageFileDir + GlobalVar.CateringList[MealIndex][6];
                     break;
-                case 2:
+                case (int)OrderClass.Drinks:
                     imagePath = GlobalVar.ImageFileDir + GlobalVar.DrinksList[MealIndex][6];
                     break;
-                case 3:
+                case (int)OrderClass.DishCombo:
                     imagePath = GlobalVar.ImageFileDir + GlobalVar.DishComboList[MealIndex][6];
                     break;
             }

@@ -150,19 +150,19 @@ namespace PersonProject0428
             {
                 case 0:
                     System.Console.WriteLine("開啟「主餐」類別子畫面，按鈕序號：0");
-                    GlobalVar.CurrentMealClass = 0;
+                    GlobalVar.CurrentMealClass = (int)OrderClass.MainDish;
                     break;
                 case 1:
                     System.Console.WriteLine("開啟「配餐」類別子畫面，按鈕序號：1");
-                    GlobalVar.CurrentMealClass = 1;
+                    GlobalVar.CurrentMealClass = (int)OrderClass.Catering;
                     break;
                 case 2:
                     System.Console.WriteLine("開啟「飲料」類別子畫面，按鈕序號：2");
-                    GlobalVar.CurrentMealClass = 2;
+                    GlobalVar.CurrentMealClass = (int)OrderClass.Drinks;
                     break;
                 case 3:
                     System.Console.WriteLine("開啟「套餐」類別子畫面，按鈕序號：3");
-                    GlobalVar.CurrentMealClass = 3;
+                    GlobalVar.CurrentMealClass = (int)OrderClass.DishCombo;
                     break;
             }
             // CurrentMealClass has to be set before this call, because the child form reads it to
