@@ -212,16 +212,14 @@ namespace PersonProject0428
             // A name already listed in GlobalVar.MealPictureList is reused as is, and nothing is
             // written to disk. Any other name causes the picture currently shown to be saved into
             // GlobalVar.ImageFileDir under that name.
-            string FileName = "";
-
             // 檔名是否存在
-            if (GlobalVar.MealPictureList.Contains(ImageName)) { FileName = ImageName; return FileName; }
+            if (GlobalVar.MealPictureList.Contains(ImageName)) { return ImageName; }
             // 不存在
             else
             {
                 // 是否存在圖片
                 if (pictureBoxMeal.Image != null) { pictureBoxMeal.Image.Save(GlobalVar.ImageFileDir + ImageName); return ImageName; }
-                else { FileName = "NoImage.png"; return FileName; }
+                else { return "NoImage.png"; }
             }
         }
 

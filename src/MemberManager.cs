@@ -461,9 +461,9 @@ namespace PersonProject0428
                                         "where u_id = @UID";
                             SqlCommand mySqlCmd = new SqlCommand(strCmd, mySqlConnect);
                             mySqlCmd.Parameters.AddWithValue("@UID", Convert.ToInt32(txtMemberID.Text));
-                            mySqlCmd.Parameters.AddWithValue("@NewAccount", txtMemberAccount.Text.ToString());
+                            mySqlCmd.Parameters.AddWithValue("@NewAccount", txtMemberAccount.Text);
                             mySqlCmd.Parameters.AddWithValue("@NewPassword", txtMemberPassword.Text == strStoredPassword ? strStoredPassword : GlobalVar.HashPassword(txtMemberPassword.Text));
-                            mySqlCmd.Parameters.AddWithValue("@NewName", txtName.Text.ToString());
+                            mySqlCmd.Parameters.AddWithValue("@NewName", txtName.Text);
                             string strBirthDay = comboBirthdayYear.Text + "-" + comboBirthdayMonth.Text + "-" + comboBirthdayDate.Text;
                             mySqlCmd.Parameters.AddWithValue("@NewBirthDay", strBirthDay);
 
@@ -487,7 +487,7 @@ namespace PersonProject0428
                                 mySqlCmd.Parameters.AddWithValue("@NewAddress", txtAddress.Text);
                             }
 
-                            mySqlCmd.Parameters.AddWithValue("@NewPoint", txtPoints.Text.ToString());
+                            mySqlCmd.Parameters.AddWithValue("@NewPoint", txtPoints.Text);
 
                             bool bolSex = false;
                             if (radioMale.Checked)

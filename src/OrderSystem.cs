@@ -16,8 +16,6 @@ namespace PersonProject0428
 
         #region 物件變數 / List
         private Form1 myForm1 = null;
-        
-        private ArrayList Meal = new ArrayList();
         private Form activeOrderSystemChildForm = null;
         #endregion
 

@@ -521,9 +521,7 @@ namespace PersonProject0428
 
                 //說明：將讀出來的集合中，餐點種類的值存到obj變數中，利用object可以存任何型別
                         //只有型別為int時，才依數值設定餐點種類
-                object obj;
-                var x = ListBoxGroup[ItemIndex][4];
-                obj = x;
+                object obj = ListBoxGroup[ItemIndex][4];
                 // The category only updates when field 4 is a boxed int from 0 to 3; any other
                 // type or value leaves the combo box unchanged.
                 switch (obj)

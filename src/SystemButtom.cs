@@ -12,8 +12,6 @@ namespace PersonProject0428
         //用於處理各表單中的按鈕事件
         Form1 myForm1 = null; //設置方便取用和使用Form1
         OrderSystem myOrderSystem = null; //設置方便取用和使用OrderSystem
-        MemberGroup MG = new MemberGroup(); //宣告須存取類別，會員群組類別
-        int GetIndex = 0; //宣告臨時索引
         /// <summary>
         /// Only the role button methods can be used with this constructor, because myOrderSystem
         /// stays null.
