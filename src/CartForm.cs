@@ -259,68 +259,68 @@ namespace PersonProject0428
                 // isoption N is used as an index into OptionList. optionchoose N picks that
                 // option's column 1 when it is 0 and column 2 when it is 1. Any other value leaves
                 // the text empty. An isoption of 0 means the slot is unused.
-                string o = "";
+                string strOption1 = "";
                 if (Convert.ToInt32(Sdr["isoption1"]) != 0)
                 {
                     if (Convert.ToInt32(Sdr["optionchoose1"]) == 0)
                     {
-                        o = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption1"])][1].ToString();
+                        strOption1 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption1"])][1].ToString();
                     }
                     else if (Convert.ToInt32(Sdr["optionchoose1"]) == 1)
                     {
-                        o = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption1"])][2].ToString();
+                        strOption1 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption1"])][2].ToString();
                     }
                 }
 
                 MealData.Add(Sdr["isoption2"].ToString());
                 MealData.Add(Sdr["optionchoose2"].ToString());
-                string o1 = "";
+                string strOption2 = "";
                 if (Convert.ToInt32(Sdr["isoption2"]) != 0)
                 {
                     if (Convert.ToInt32(Sdr["optionchoose2"]) == 0)
                     {
-                        o1 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption2"])][1].ToString();
+                        strOption2 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption2"])][1].ToString();
                     }
                     else if (Convert.ToInt32(Sdr["optionchoose2"]) == 1)
                     {
-                        o1 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption2"])][2].ToString();
+                        strOption2 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption2"])][2].ToString();
                     }
                 }
 
                 MealData.Add(Sdr["isoption3"].ToString());
                 MealData.Add(Sdr["optionchoose3"].ToString());
-                string o2 = "";
+                string strOption3 = "";
                 if (Convert.ToInt32(Sdr["isoption3"]) != 0)
                 {
                     if (Convert.ToInt32(Sdr["optionchoose3"]) == 0)
                     {
-                        o2 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption3"])][1].ToString();
+                        strOption3 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption3"])][1].ToString();
                     }
                     else if (Convert.ToInt32(Sdr["optionchoose3"]) == 1)
                     {
-                        o2 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption3"])][2].ToString();
+                        strOption3 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption3"])][2].ToString();
                     }
                 }
 
                 // Joins the options that are in use, in slot order, with "、" and skips unused
-                // slots. For example, slots 1 and 3 in use give "o、o2". No slots in use leaves the
-                // label empty.
+                // slots. For example, slots 1 and 3 in use give strOption1 + "、" + strOption3. No
+                // slots in use leaves the label empty.
                 if (Convert.ToInt32(Sdr["isoption1"]) != 0)
                 {
-                    lblOption.Text = o;
+                    lblOption.Text = strOption1;
                     if (Convert.ToInt32(Sdr["isoption2"]) != 0)
                     {
-                        lblOption.Text = lblOption.Text + "、" + o1;
+                        lblOption.Text = lblOption.Text + "、" + strOption2;
                         if (Convert.ToInt32(Sdr["isoption3"]) != 0)
                         {
-                            lblOption.Text = lblOption.Text + "、" + o2;
+                            lblOption.Text = lblOption.Text + "、" + strOption3;
                         }
                     }
                     else
                     {
                         if (Convert.ToInt32(Sdr["isoption3"]) != 0)
                         {
-                            lblOption.Text = lblOption.Text + "、" + o2;
+                            lblOption.Text = lblOption.Text + "、" + strOption3;
                         }
                     }
                 }
@@ -328,17 +328,17 @@ namespace PersonProject0428
                 {
                     if (Convert.ToInt32(Sdr["isoption2"]) != 0)
                     {
-                        lblOption.Text = o1;
+                        lblOption.Text = strOption2;
                         if (Convert.ToInt32(Sdr["isoption3"]) != 0)
                         {
-                            lblOption.Text = lblOption.Text + "、" + o2;
+                            lblOption.Text = lblOption.Text + "、" + strOption3;
                         }
                     }
                     else
                     {
                         if (Convert.ToInt32(Sdr["isoption3"]) != 0)
                         {
-                            lblOption.Text = o2;
+                            lblOption.Text = strOption3;
                         }
                     }
 
@@ -547,65 +547,65 @@ namespace PersonProject0428
 
                 MealData.Add(Sdr["isoption1"].ToString());
                 MealData.Add(Sdr["optionchoose1"].ToString());
-                string o = "";
+                string strOption1 = "";
                 if (Convert.ToInt32(Sdr["isoption1"]) != 0)
                 {
                     if (Convert.ToInt32(Sdr["optionchoose1"]) == 0)
                     {
-                        o = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption1"])][1].ToString();
+                        strOption1 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption1"])][1].ToString();
                     }
                     else if (Convert.ToInt32(Sdr["optionchoose1"]) == 1)
                     {
-                        o = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption1"])][2].ToString();
+                        strOption1 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption1"])][2].ToString();
                     }
                 }
 
                 MealData.Add(Sdr["isoption2"].ToString());
                 MealData.Add(Sdr["optionchoose2"].ToString());
-                string o1 = "";
+                string strOption2 = "";
                 if (Convert.ToInt32(Sdr["isoption2"]) != 0)
                 {
                     if (Convert.ToInt32(Sdr["optionchoose2"]) == 0)
                     {
-                        o1 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption2"])][1].ToString();
+                        strOption2 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption2"])][1].ToString();
                     }
                     else if (Convert.ToInt32(Sdr["optionchoose2"]) == 1)
                     {
-                        o1 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption2"])][2].ToString();
+                        strOption2 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption2"])][2].ToString();
                     }
                 }
 
                 MealData.Add(Sdr["isoption3"].ToString());
                 MealData.Add(Sdr["optionchoose3"].ToString());
-                string o2 = "";
+                string strOption3 = "";
                 if (Convert.ToInt32(Sdr["isoption3"]) != 0)
                 {
                     if (Convert.ToInt32(Sdr["optionchoose3"]) == 0)
                     {
-                        o2 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption3"])][1].ToString();
+                        strOption3 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption3"])][1].ToString();
                     }
                     else if (Convert.ToInt32(Sdr["optionchoose3"]) == 1)
                     {
-                        o2 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption3"])][2].ToString();
+                        strOption3 = GlobalVar.OptionList[Convert.ToInt32(Sdr["isoption3"])][2].ToString();
                     }
                 }
 
                 if (Convert.ToInt32(Sdr["isoption1"]) != 0)
                 {
-                    lblOption.Text = o;
+                    lblOption.Text = strOption1;
                     if (Convert.ToInt32(Sdr["isoption2"]) != 0)
                     {
-                        lblOption.Text = lblOption.Text + "、" + o1;
+                        lblOption.Text = lblOption.Text + "、" + strOption2;
                         if (Convert.ToInt32(Sdr["isoption3"]) != 0)
                         {
-                            lblOption.Text = lblOption.Text + "、" + o2;
+                            lblOption.Text = lblOption.Text + "、" + strOption3;
                         }
                     }
                     else
                     {
                         if (Convert.ToInt32(Sdr["isoption3"]) != 0)
                         {
-                            lblOption.Text = lblOption.Text + "、" + o2;
+                            lblOption.Text = lblOption.Text + "、" + strOption3;
                         }
                     }
                 }
@@ -613,17 +613,17 @@ namespace PersonProject0428
                 {
                     if (Convert.ToInt32(Sdr["isoption2"]) != 0)
                     {
-                        lblOption.Text = o1;
+                        lblOption.Text = strOption2;
                         if (Convert.ToInt32(Sdr["isoption3"]) != 0)
                         {
-                            lblOption.Text = lblOption.Text + "、" + o2;
+                            lblOption.Text = lblOption.Text + "、" + strOption3;
                         }
                     }
                     else
                     {
                         if (Convert.ToInt32(Sdr["isoption3"]) != 0)
                         {
-                            lblOption.Text = o2;
+                            lblOption.Text = strOption3;
                         }
                     }
 

@@ -45,11 +45,11 @@ namespace PersonProject0428
                     {
                         dr.Close();
                         strSqlCmd = "update Member set password = @NewPassWord where account = @Account and email = @Email";
-                        SqlCommand cmdSearch = new SqlCommand(strSqlCmd, conn);  /* 讀取sql指令 */
-                        cmdSearch.Parameters.AddWithValue("@Account", txtMemberAccount.Text);
-                        cmdSearch.Parameters.AddWithValue("@Email", txtEmail.Text);
-                        cmdSearch.Parameters.AddWithValue("@NewPassWord", GlobalVar.HashPassword(txtMemberPassword.Text));
-                        cmdSearch.ExecuteNonQuery();
+                        SqlCommand cmdUpdate = new SqlCommand(strSqlCmd, conn);  /* 讀取sql指令 */
+                        cmdUpdate.Parameters.AddWithValue("@Account", txtMemberAccount.Text);
+                        cmdUpdate.Parameters.AddWithValue("@Email", txtEmail.Text);
+                        cmdUpdate.Parameters.AddWithValue("@NewPassWord", GlobalVar.HashPassword(txtMemberPassword.Text));
+                        cmdUpdate.ExecuteNonQuery();
                         MessageBox.Show("密碼重設成功");
                         myForm1.OpenChildForm(new MemberLoginForm(myForm1));
                     }
@@ -65,11 +65,11 @@ namespace PersonProject0428
                         {
                             drEmp.Close();
                             strSqlCmd = "update Staff set password = @NewPassWord where account = @Account and email = @Email";
-                            SqlCommand cmdSearch = new SqlCommand(strSqlCmd, conn);  /* 讀取sql指令 */
-                            cmdSearch.Parameters.AddWithValue("@Account", txtMemberAccount.Text);
-                            cmdSearch.Parameters.AddWithValue("@Email", txtEmail.Text);
-                            cmdSearch.Parameters.AddWithValue("@NewPassWord", GlobalVar.HashPassword(txtMemberPassword.Text));
-                            cmdSearch.ExecuteNonQuery();
+                            SqlCommand cmdUpdate = new SqlCommand(strSqlCmd, conn);  /* 讀取sql指令 */
+                            cmdUpdate.Parameters.AddWithValue("@Account", txtMemberAccount.Text);
+                            cmdUpdate.Parameters.AddWithValue("@Email", txtEmail.Text);
+                            cmdUpdate.Parameters.AddWithValue("@NewPassWord", GlobalVar.HashPassword(txtMemberPassword.Text));
+                            cmdUpdate.ExecuteNonQuery();
                             MessageBox.Show("密碼重設成功");
                             myForm1.OpenChildForm(new MemberLoginForm(myForm1));
                         }

@@ -11,7 +11,7 @@ namespace PersonProject0428
     {
         // [全域變數設定]
         Form1 myForm1 = null;
-        Search mySearchMember = null;
+        Search mySearchMeal = null;
         internal string strImageDir = "";
 
         public MealInfoMT()
@@ -46,8 +46,8 @@ namespace PersonProject0428
         {
             // The search window receives this form so it can fill these fields with the chosen
             // item.
-            mySearchMember = new Search(this);
-            mySearchMember.Show();
+            mySearchMeal = new Search(this);
+            mySearchMeal.Show();
         }
 
         // [事件程序]修改資料單鍵
@@ -100,8 +100,8 @@ namespace PersonProject0428
         {
             // Reset reloads the selection from the search window, so it does nothing until a
             // search has been opened.
-            if (mySearchMember == null) { return; }
-            mySearchMember.SelectItem();
+            if (mySearchMeal == null) { return; }
+            mySearchMeal.SelectItem();
         }
 
         // [函式]圖片檔用，打開後帶出圖片，自動入副檔名與檔案路徑

@@ -376,10 +376,10 @@ namespace PersonProject0428
                         txtMemberPassword.Text = dr["password"].ToString();
                         strStoredPassword = dr["password"].ToString();
                         txtName.Text = dr["name"].ToString();
-                        string[] strDOE = dr["birthday"].ToString().Split('/', ' ');
-                        comboBirthdayYear.Text = strDOE[0];
-                        comboBirthdayMonth.Text = strDOE[1];
-                        comboBirthdayDate.Text = strDOE[2];
+                        string[] strDOB = dr["birthday"].ToString().Split('/', ' ');
+                        comboBirthdayYear.Text = strDOB[0];
+                        comboBirthdayMonth.Text = strDOB[1];
+                        comboBirthdayDate.Text = strDOB[2];
 
                         txtPhone.Text = dr["phone"].ToString();
                         txtEmail.Text = dr["email"].ToString();

@@ -206,19 +206,19 @@ namespace PersonProject0428
 
                 String strInsert = "insert into Cart(u_id, p_id, count, total, isoption1, optionchoose1, isoption2, optionchoose2, isoption3, optionchoose3) " +
                      "Values (@UserUID, @PID, @NewCount, @NewTotal, @NewisOption1, @NewOptionChoose1, @NewisOption2, @NewOptionChoose2, @NewisOption3, @NewOptionChoose3)";
-                SqlCommand strCmdInsert = new SqlCommand(strInsert, sqlConnDB);
-                strCmdInsert.Parameters.AddWithValue("@UserUID", GlobalVar.UserU_id);
-                strCmdInsert.Parameters.AddWithValue("@PID", Convert.ToInt32(MealDataList[0]));
-                strCmdInsert.Parameters.AddWithValue("@NewCount", Convert.ToInt32(MealDataList[13]));
-                strCmdInsert.Parameters.AddWithValue("@NewTotal", this.txtTotal.Text);
-                strCmdInsert.Parameters.AddWithValue("@NewisOption1", Convert.ToInt32(MealDataList[7]));
-                strCmdInsert.Parameters.AddWithValue("@NewOptionChoose1", Convert.ToInt32(MealDataList[10]));
-                strCmdInsert.Parameters.AddWithValue("@NewisOption2", Convert.ToInt32(MealDataList[8]));
-                strCmdInsert.Parameters.AddWithValue("@NewOptionChoose2", Convert.ToInt32(MealDataList[11]));
-                strCmdInsert.Parameters.AddWithValue("@NewisOption3", Convert.ToInt32(MealDataList[9]));
-                strCmdInsert.Parameters.AddWithValue("@NewOptionChoose3", Convert.ToInt32(MealDataList[12]));
+                SqlCommand cmdInsert = new SqlCommand(strInsert, sqlConnDB);
+                cmdInsert.Parameters.AddWithValue("@UserUID", GlobalVar.UserU_id);
+                cmdInsert.Parameters.AddWithValue("@PID", Convert.ToInt32(MealDataList[0]));
+                cmdInsert.Parameters.AddWithValue("@NewCount", Convert.ToInt32(MealDataList[13]));
+                cmdInsert.Parameters.AddWithValue("@NewTotal", this.txtTotal.Text);
+                cmdInsert.Parameters.AddWithValue("@NewisOption1", Convert.ToInt32(MealDataList[7]));
+                cmdInsert.Parameters.AddWithValue("@NewOptionChoose1", Convert.ToInt32(MealDataList[10]));
+                cmdInsert.Parameters.AddWithValue("@NewisOption2", Convert.ToInt32(MealDataList[8]));
+                cmdInsert.Parameters.AddWithValue("@NewOptionChoose2", Convert.ToInt32(MealDataList[11]));
+                cmdInsert.Parameters.AddWithValue("@NewisOption3", Convert.ToInt32(MealDataList[9]));
+                cmdInsert.Parameters.AddWithValue("@NewOptionChoose3", Convert.ToInt32(MealDataList[12]));
 
-                if (strCmdInsert.ExecuteNonQuery() != 0)
+                if (cmdInsert.ExecuteNonQuery() != 0)
                 {
                     myForm1.OpenChildForm(new CartForm(this.myForm1));
                 }
