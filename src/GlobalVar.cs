@@ -139,10 +139,10 @@ namespace PersonProject0428
 
         /// <summary>
         /// 存目前被點選的按鈕，為了記得應該做什麼事情
-        /// 1 主餐按鈕
-        /// 2 配餐按鈕
-        /// 3 飲料按鈕
-        /// 4 套餐按鈕
+        /// 0 主餐按鈕
+        /// 1 配餐按鈕
+        /// 2 飲料按鈕
+        /// 3 套餐按鈕
         /// </summary>
         internal static int CurrentMealClass = 0;
 
